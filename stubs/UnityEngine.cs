@@ -1,5 +1,4 @@
 // A plain stand-in for the Unity engine, with only what src/Animate360.cs calls.
-using System;
 
 namespace UnityEngine
 {
@@ -29,7 +28,7 @@ namespace UnityEngine
 	{
 		public void SetTextureOffset(string name, Vector2 offset)
 		{
-			Console.WriteLine(Time.time + " " + name + " " + offset.x + " " + offset.y);
+			System.Console.WriteLine(Time.time + " " + name + " " + offset.x + " " + offset.y);
 		}
 	}
 
