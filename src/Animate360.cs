@@ -20,31 +20,31 @@ public class Animate360 : MonoBehaviour
 
 	public virtual void  Update ()
 	{
-		Vector2 offset1 = default(Vector2);
-		Vector2 offset2 = default(Vector2);
-		Vector2 offset3 = default(Vector2);
-		Vector2 offset4 = default(Vector2);
-		Vector2 offset5 = default(Vector2);
+		Vector2 texture1Offset = default(Vector2);
+		Vector2 texture2Offset = default(Vector2);
+		Vector2 bumpMap1Offset = default(Vector2);
+		Vector2 bumpMap2Offset = default(Vector2);
+		Vector2 distortOffset = default(Vector2);
 
-		offset1.x = Time.time * (texture1Speed.x);
-		offset1.y = Time.time * (texture1Speed.y);
+		texture1Offset.x = Time.time * (texture1Speed.x);
+		texture1Offset.y = Time.time * (texture1Speed.y);
 
-		offset2.x = Time.time * (texture2Speed.x);
-		offset2.y = Time.time * (texture2Speed.y);
+		texture2Offset.x = Time.time * (texture2Speed.x);
+		texture2Offset.y = Time.time * (texture2Speed.y);
 
-		offset3.x = Time.time * (bumpMap1Speed.x);
-		offset3.y = Time.time * (bumpMap1Speed.y);
+		bumpMap1Offset.x = Time.time * (bumpMap1Speed.x);
+		bumpMap1Offset.y = Time.time * (bumpMap1Speed.y);
 
-		offset4.x = Time.time * (bumpMap2Speed.x);
-		offset4.y = Time.time * (bumpMap2Speed.y);
+		bumpMap2Offset.x = Time.time * (bumpMap2Speed.x);
+		bumpMap2Offset.y = Time.time * (bumpMap2Speed.y);
 
-		offset5.x = Time.time * (distortSpeed.x);
-		offset5.y = Time.time * (distortSpeed.y);
+		distortOffset.x = Time.time * (distortSpeed.x);
+		distortOffset.y = Time.time * (distortSpeed.y);
 
-		GetComponent<Renderer>().material.SetTextureOffset("_Texture1", offset1);
-		GetComponent<Renderer>().material.SetTextureOffset("_Texture2", offset2);
-		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap1", offset3);
-		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap2", offset4);
-		GetComponent<Renderer>().material.SetTextureOffset("_DistortionMap", offset5);
+		GetComponent<Renderer>().material.SetTextureOffset("_Texture1", texture1Offset);
+		GetComponent<Renderer>().material.SetTextureOffset("_Texture2", texture2Offset);
+		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap1", bumpMap1Offset);
+		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap2", bumpMap2Offset);
+		GetComponent<Renderer>().material.SetTextureOffset("_DistortionMap", distortOffset);
 	}
 }
